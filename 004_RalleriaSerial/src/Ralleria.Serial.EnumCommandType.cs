@@ -1,0 +1,12 @@
+using System;
+
+namespace Ralleria.Serial
+{
+    [Serializable]
+    public enum EnumCommandType
+    {
+        Standard,
+        Extended,
+        Configuration
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Ralleria.Serial
+{
+    [Serializable]
+    public enum EnumGuardStatus
+    {
+        NoGuard,
+        SystemGuard,
+        SettingGuard
+    }
+}

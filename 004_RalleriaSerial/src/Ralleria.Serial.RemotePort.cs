@@ -1,0 +1,195 @@
+using System;
+
+
+
+namespace Ralleria.Serial
+{
+    [Serializable]
+    public class RemotePort : MarshalByRefObject, IPort
+    {
+        internal delegate void OpenHandler();
+        private OpenHandler openHandler;
+        public void Open()
+        {
+            if (openHandler != null)
+            {
+                openHandler();
+            }
+        }
+        internal event OpenHandler OpenEvent
+        {
+            add { openHandler += value; }
+            remove { openHandler -= value; }
+        }
+
+
+        public void Close()
+        {
+        }
+
+        public bool IsOpen
+        {
+            get { return false; }
+        }
+
+        public void ClearBuffer()
+        {
+        }
+
+        internal delegate void SendInitHandler();
+        private SendInitHandler sendinitHandler;
+        public bool SendInit()
+        {
+            if (sendinitHandler != null)
+            {
+                sendinitHandler();
+            }
+            return false;
+        }
+        internal event SendInitHandler SendInitEvent
+        {
+            add { sendinitHandler += value; }
+            remove { sendinitHandler -= value; }
+        }
+
+
+
+        public void SendReset()
+        {
+        }
+
+        internal delegate void SendCommandHandlerA(string cmd);
+        private SendCommandHandlerA sendcommandHandlerA;
+        public void SendCommand(string cmd)
+        {
+            if (sendcommandHandlerA != null)
+            {
+                sendcommandHandlerA(cmd);
+            }
+        }
+        internal event SendCommandHandlerA SendCommandEventA
+        {
+            add { sendcommandHandlerA += value; }
+            remove { sendcommandHandlerA -= value; }
+        }
+
+        internal delegate void SendCommandHandlerB(string cmd, bool wait);
+        private SendCommandHandlerB sendcommandHandlerB;
+        public void SendCommand(string cmd, bool wait)
+        {
+            if (sendcommandHandlerB != null)
+            {
+                sendcommandHandlerB(cmd, wait);
+            }
+        }
+        internal event SendCommandHandlerB SendCommandEventB
+        {
+            add { sendcommandHandlerB += value; }
+            remove { sendcommandHandlerB -= value; }
+        }
+
+        internal delegate void SendExtendedCommandHandlerB(string cmd, bool wait);
+        private SendExtendedCommandHandlerB sendextendedContrHandlerB;
+        public void SendExtendedCommand(string cmd, bool wait)
+        {
+            if (sendextendedContrHandlerB != null)
+            {
+                sendextendedContrHandlerB(cmd, wait);
+            }
+        }
+        internal event SendExtendedCommandHandlerB SendExtendedCommandEventB
+        {
+            add { sendextendedContrHandlerB += value; }
+            remove { sendextendedContrHandlerB -= value; }
+        }
+
+
+        internal delegate void SendExtendedCommandHandlerA(string cmd);
+        private SendExtendedCommandHandlerA sendextendedContrHandlerA;
+        public void SendExtendedCommand(string cmd)
+        {
+            if (sendextendedContrHandlerA != null)
+            {
+                sendextendedContrHandlerA(cmd);
+            }
+        }
+        internal event SendExtendedCommandHandlerA SendExtendedCommandEventA
+        {
+            add { sendextendedContrHandlerA += value; }
+            remove { sendextendedContrHandlerA -= value; }
+        }
+
+
+
+        private ReceivedCommandHandler receivedCommandEvent;
+        public event ReceivedCommandHandler ReceivedCommand
+        {
+            add { receivedCommandEvent += value; }
+            remove { receivedCommandEvent -= value; }
+        }
+        internal void OnReceivedCommand(ReceivedCommandEventArgs args)
+        {
+            if (receivedCommandEvent != null)
+            {
+                try
+                {
+                    receivedCommandEvent(this, args);
+                }
+                catch (Exception ex)
+                {
+                }
+            }
+        }
+
+        private SendingCommandHandler sendingCommandEvent;
+        public event SendingCommandHandler SendingCommand
+        {
+            add { sendingCommandEvent += value; }
+            remove { sendingCommandEvent -= value; }
+        }
+        internal void OnSendingCommand(SendingCommandEventArgs args)
+        {
+            if (sendingCommandEvent != null)
+            {
+                try
+                {
+                    sendingCommandEvent(this, args);
+                }
+                catch (Exception ex)
+                {
+                }
+            }
+        }
+
+        #region Constructor
+        public RemotePort()
+        {
+            Serial.RemotePortCreate(this);
+        }
+        #endregion
+
+        #region IDisposable
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+        private bool disposed;
+        private void Dispose(bool disposing)
+        {
+            if (!disposed)
+            {
+                Serial.RemotePortDelete(this);
+
+                disposed = true;
+            }
+        }
+
+        ~RemotePort()
+        {
+            Dispose(false);
+        }
+        #endregion
+    }
+
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Ralleria.Serial
+{
+    public class RemoteSerial: MarshalByRefObject
+    {
+        public RemoteSerial()
+        {
+
+        }
+    }
+}

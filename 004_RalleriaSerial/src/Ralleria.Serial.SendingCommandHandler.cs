@@ -1,0 +1,7 @@
+using System;
+
+namespace Ralleria.Serial
+{
+    [Serializable]
+    public delegate void SendingCommandHandler(object sender, SendingCommandEventArgs e);
+}
