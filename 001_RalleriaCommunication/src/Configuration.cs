@@ -667,9 +667,9 @@ namespace Ralleria.Communication
 
 			//	NET/USB Select (Execute)
 			s1 = data.Substring(126, 1);
-			// Pure direct is taken from character 126; any value other than 0 or 1 leaves it
-			// false.
-			int num7 = System.Convert.ToInt32("0x" + s1, 16);
+			// Pure direct is taken from the PURE DIRECT field at character 107; any value other
+			// than 0 or 1 leaves it false.
+			int num7 = System.Convert.ToInt32("0x" + data.Substring(107, 1), 16);
 			if (num7 == 0)
 			{
 				pureDirect = false;

@@ -794,10 +794,10 @@ namespace Ralleria.Communication
                     case EnumCommandType.Configuration:
                         OnReceivedConfiguration(cmd);
                         break;
-                    case EnumCommandType.ExtendedCommand:
+                    case EnumCommandType.Extended:
                         OnReceivedExtendedCommand(cmd);
                         break;
-                    case EnumCommandType.FixedLengthCommand:
+                    case EnumCommandType.Standard:
                         OnReceivedCommand(cmd);
                         break;
                 }
@@ -1219,7 +1219,7 @@ namespace Ralleria.Communication
 
                         // Each address is four two-digit hex bytes written as a dotted quad. For
                         // example "C0A80001" becomes 192.168.0.1. The IP takes characters 2..9,
-                        // the subnet 10..17 and the gateway 18..25.
+                        // the subnet 10..17, the gateway 18..25 and the DNS server 26..33.
                         String ipAddress = Convert.ToInt32("0x" + message.Substring(2, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(4, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(6, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(8, 2), 16);
                         IPAddress ip = null;
                         // If TryParse fails, ip stays null and is stored as null. No exception is
@@ -1237,9 +1237,9 @@ namespace Ralleria.Communication
                         IPAddress.TryParse(gateway, out gw);
                         netinfo.Gateway = gw;
 
-                        String dns = Convert.ToInt32("0x" + message.Substring(18, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(20, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(22, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(24, 2), 16);
+                        String dns = Convert.ToInt32("0x" + message.Substring(26, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(28, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(30, 2), 16) + "." + Convert.ToInt32("0x" + message.Substring(32, 2), 16);
                         IPAddress d = null;
-                        IPAddress.TryParse(gateway, out d);
+                        IPAddress.TryParse(dns, out d);
                         netinfo.Dns = d;
 
                         OnReceivedNetworkInformation(netinfo);
