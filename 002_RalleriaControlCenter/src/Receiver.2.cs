@@ -22,14 +22,14 @@ namespace Ralleria.ControlCenter
             switch (this.controlDevice)
             {
                 default: break;
-                case EnumControlSource.IPodUsb:
-                    this.ralleria.IPodOsd(EnumIPodOsd.Up);
+                case EnumControlSource.IPod:
+                    this.ralleria.IPodOsd(EnumIPodOsd.CursorUp);
                     break;
-                case EnumControlSource.Online:
-                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.Up);
+                case EnumControlSource.NetUsb:
+                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.CursorUp);
                     break;
-                case EnumControlSource.Sonstiges:
-                    this.ralleria.SystemOsd(EnumSystemOsd.Up);
+                case EnumControlSource.System:
+                    this.ralleria.SystemOsd(EnumSystemOsd.CursorUp);
                     break;
             }
         }
@@ -38,14 +38,14 @@ namespace Ralleria.ControlCenter
             switch (this.controlDevice)
             {
                 default: break;
-                case EnumControlSource.IPodUsb:
-                    this.ralleria.IPodOsd(EnumIPodOsd.Right);
+                case EnumControlSource.IPod:
+                    this.ralleria.IPodOsd(EnumIPodOsd.CursorRight);
                     break;
-                case EnumControlSource.Online:
-                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.Right);
+                case EnumControlSource.NetUsb:
+                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.CursorRight);
                     break;
-                case EnumControlSource.Sonstiges:
-                    this.ralleria.SystemOsd(EnumSystemOsd.Right);
+                case EnumControlSource.System:
+                    this.ralleria.SystemOsd(EnumSystemOsd.CursorRight);
                     break;
             }
         }
@@ -54,14 +54,14 @@ namespace Ralleria.ControlCenter
             switch (this.controlDevice)
             {
                 default: break;
-                case EnumControlSource.IPodUsb:
-                    this.ralleria.IPodOsd(EnumIPodOsd.Left);
+                case EnumControlSource.IPod:
+                    this.ralleria.IPodOsd(EnumIPodOsd.CursorLeft);
                     break;
-                case EnumControlSource.Online:
-                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.Left);
+                case EnumControlSource.NetUsb:
+                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.CursorLeft);
                     break;
-                case EnumControlSource.Sonstiges:
-                    this.ralleria.SystemOsd(EnumSystemOsd.Left);
+                case EnumControlSource.System:
+                    this.ralleria.SystemOsd(EnumSystemOsd.CursorLeft);
                     break;
             }
         }
@@ -70,14 +70,14 @@ namespace Ralleria.ControlCenter
             switch (this.controlDevice)
             {
                 default: break;
-                case EnumControlSource.IPodUsb:
-                    this.ralleria.IPodOsd(EnumIPodOsd.Down);
+                case EnumControlSource.IPod:
+                    this.ralleria.IPodOsd(EnumIPodOsd.CursorDown);
                     break;
-                case EnumControlSource.Online:
-                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.Down);
+                case EnumControlSource.NetUsb:
+                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.CursorDown);
                     break;
-                case EnumControlSource.Sonstiges:
-                    this.ralleria.SystemOsd(EnumSystemOsd.Down);
+                case EnumControlSource.System:
+                    this.ralleria.SystemOsd(EnumSystemOsd.CursorDown);
                     break;
             }
         }
@@ -86,13 +86,13 @@ namespace Ralleria.ControlCenter
             switch (this.controlDevice)
             {
                 default: break;
-                case EnumControlSource.IPodUsb:
+                case EnumControlSource.IPod:
                     this.ralleria.IPodOsd(EnumIPodOsd.Enter);
                     break;
-                case EnumControlSource.Online:
+                case EnumControlSource.NetUsb:
                     this.ralleria.NetUsbOsd(EnumNetUsbOsd.Enter);
                     break;
-                case EnumControlSource.Sonstiges:
+                case EnumControlSource.System:
                     this.ralleria.SystemOsd(EnumSystemOsd.Enter);
                     break;
             }
@@ -150,10 +150,10 @@ namespace Ralleria.ControlCenter
             switch (dir)
             {
                 case "UP":
-                    this.ralleria.Volume(EnumVolume.Up);
+                    this.ralleria.Volume(EnumVolume.UP);
                     break;
                 case "DOWN":
-                    this.ralleria.Volume(EnumVolume.Down);
+                    this.ralleria.Volume(EnumVolume.DOWN);
                     break;
             }
         }
@@ -188,73 +188,73 @@ namespace Ralleria.ControlCenter
             // Handlers run on both the check and the uncheck of a group. Only the newly checked
             // button sends, so one selection produces one command.
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StMunich);
+                ralleria.Dsp(EnumDsp.Munich);
         }
         private void rbtDspStereo7Ch_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp._7chStereo);
+                ralleria.Dsp(EnumDsp.Stereo7Ch);
         }
         private void rbtDspVienna_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StVienna);
+                ralleria.Dsp(EnumDsp.Vienna);
         }
         private void rbtDspAmsterdam_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StAmsterdam);
+                ralleria.Dsp(EnumDsp.Amsterdam);
         }
         private void rbtDspFreiburg_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StFreiburg);
+                ralleria.Dsp(EnumDsp.Freiburg);
         }
         private void rbtDspChamber_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StChamber);
+                ralleria.Dsp(EnumDsp.Chamber);
         }
         private void rbtDspStereo2Ch_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp._2chStereo);
+                ralleria.Dsp(EnumDsp.Stereo2Ch);
         }
         private void rbtDspVillageVanguard_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StVillageVanguard);
+                ralleria.Dsp(EnumDsp.VillageVanguard);
         }
         private void rbtDspWarehouseLoft_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StWorehouseLoft);
+                ralleria.Dsp(EnumDsp.WarehouseLoft);
         }
         private void rbtDspCellarClub_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StCellarClub);
+                ralleria.Dsp(EnumDsp.CellarClub);
         }
         private void rbtDspTheBottomLine_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StTheBottomLine);
+                ralleria.Dsp(EnumDsp.TheBottomLine);
         }
         private void rbtDspTheRoxyTheatre_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StTheRoxyTheatre);
+                ralleria.Dsp(EnumDsp.TheRoxyTheatre);
         }
         private void rbtDspSports_CheckedChanged(object sender, EventArgs e)
         {
@@ -362,13 +362,13 @@ namespace Ralleria.ControlCenter
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp.StraightEnhancer);
+                ralleria.Dsp(EnumDsp.EnhancerStraight);
         }
         private void rbtDspEnhancer7ch_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Dsp(EnumDsp._7chEnhancer);
+                ralleria.Dsp(EnumDsp.Enhancer7ch);
         }
         private void rbtDspStraight_CheckedChanged(object sender, EventArgs e)
         {
@@ -397,7 +397,7 @@ namespace Ralleria.ControlCenter
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Input(EnumInput.Phono);
+                ralleria.Input(EnumInput.PHONO);
         }
         private void rbtInputCd_CheckedChanged(object sender, EventArgs e)
         {
@@ -409,7 +409,7 @@ namespace Ralleria.ControlCenter
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Input(EnumInput.Tuner);
+                ralleria.Input(EnumInput.TUNER);
         }
         private void rbtInputCdr_CheckedChanged(object sender, EventArgs e)
         {
@@ -439,31 +439,31 @@ namespace Ralleria.ControlCenter
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Input(EnumInput.VCR);
+                ralleria.Input(EnumInput.VCR1);
         }
         private void rbtInputDvr_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Input(EnumInput.DVR);
+                ralleria.Input(EnumInput.DVR_VCR2);
         }
         private void rbtInputVAuxDock_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Input(EnumInput.V_AUX_DOCK);
+                ralleria.Input(EnumInput.VAUX_DOCK);
         }
         private void rbtInputMultiCh_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Input(EnumInput.MULTI_CH);
+                ralleria.Input(EnumInput.MULTICH);
         }
         private void rbtInputBdHdDvd_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
-                ralleria.Input(EnumInput.BD_HD_DVD);
+                ralleria.Input(EnumInput.BD_HD);
         }
         private void rbtInputNetUsb_CheckedChanged(object sender, EventArgs e)
         {
@@ -485,9 +485,9 @@ namespace Ralleria.ControlCenter
             if (this.ralleria == null) return;
 
             if (powerMain == true)
-                this.ralleria.Power(EnumZone.Main, false);
+                this.ralleria.Power(EnumZone.ZoneMain, false);
             else
-                this.ralleria.Power(EnumZone.Main, true);
+                this.ralleria.Power(EnumZone.ZoneMain, true);
         }
         private void pgbVolume_Click(object sender, EventArgs e)
         {
@@ -517,10 +517,10 @@ namespace Ralleria.ControlCenter
             string zoneName = "";
             switch (zone)
             {
-                case EnumZone.Main: zoneName = "       MAIN VOLUME"; break;
+                case EnumZone.ZoneMain: zoneName = "       MAIN VOLUME"; break;
                 case EnumZone.Zone2: zoneName = "       ZONE2 VOLUME"; break;
                 case EnumZone.Zone3: zoneName = "       ZONE3 VOLUME"; break;
-                case EnumZone.All: zoneName = "        ALL VOLUME"; break;
+                case EnumZone.ZoneAll: zoneName = "        ALL VOLUME"; break;
             }
 
             this.matrix1.SetText(zoneName);
@@ -620,7 +620,7 @@ namespace Ralleria.ControlCenter
         }
         /// <summary>
         /// Builds a short preset label from the last character of each enum name. For example,
-        /// Preset_A and _1 give "A1:". This depends on every enum member name ending in its letter
+        /// PageA and TunerNumber1 give "A1:". This depends on every enum member name ending in its letter
         /// or digit.
         /// </summary>
         private void DisplayTuner(EnumTunerPage page, EnumTunerNumber number)
@@ -665,7 +665,7 @@ namespace Ralleria.ControlCenter
             switch (source)
             {
                 case EnumNetUsbSource.NetRadio: src = "NET RADIO"; break;
-                case EnumNetUsbSource.Pc: src = "PC / MCX"; break;
+                case EnumNetUsbSource.PcMcx: src = "PC / MCX"; break;
                 case EnumNetUsbSource.Usb: src = "USB"; break;
             }
             this.matrix2.SetCenterText("");
@@ -788,7 +788,7 @@ namespace Ralleria.ControlCenter
         {
             if (this.ralleria == null)
                 return;
-            this.ralleria.Mute(EnumMute.On);
+            this.ralleria.Mute(EnumMute.OnFull);
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -835,8 +835,8 @@ namespace Ralleria.ControlCenter
             // The page is sent before the number, so the number is read on the A page.
             if (source.Checked && this.isAllowSendCommnad(source))
             {
-                ralleria.TunerPage(EnumTunerPage.Preset_A);
-                ralleria.TunerNumber(EnumTunerNumber._1);
+                ralleria.TunerPage(EnumTunerPage.PageA);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
             }
         }
 
@@ -845,8 +845,8 @@ namespace Ralleria.ControlCenter
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
             {
-                ralleria.TunerPage(EnumTunerPage.Preset_A);
-                ralleria.TunerNumber(EnumTunerNumber._2);
+                ralleria.TunerPage(EnumTunerPage.PageA);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
             }
         }
 
@@ -855,8 +855,8 @@ namespace Ralleria.ControlCenter
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
             {
-                ralleria.TunerPage(EnumTunerPage.Preset_A);
-                ralleria.TunerNumber(EnumTunerNumber._3);
+                ralleria.TunerPage(EnumTunerPage.PageA);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
             }
         }
 
@@ -865,8 +865,8 @@ namespace Ralleria.ControlCenter
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
             {
-                ralleria.TunerPage(EnumTunerPage.Preset_A);
-                ralleria.TunerNumber(EnumTunerNumber._4);
+                ralleria.TunerPage(EnumTunerPage.PageA);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
             }
         }
 
@@ -875,8 +875,8 @@ namespace Ralleria.ControlCenter
             RadioButton source = (RadioButton)sender;
             if (source.Checked && this.isAllowSendCommnad(source))
             {
-                ralleria.TunerPage(EnumTunerPage.Preset_A);
-                ralleria.TunerNumber(EnumTunerNumber._5);
+                ralleria.TunerPage(EnumTunerPage.PageA);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
             }
         }
     }

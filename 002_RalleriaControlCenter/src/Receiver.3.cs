@@ -22,8 +22,8 @@ namespace Ralleria.ControlCenter
             {
                 // Page comes before number, so the preset is chosen on the intended page. The same
                 // order holds in every tuner handler below.
-                this.ralleria.TunerPage(EnumTunerPage.A);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number6);
+                this.ralleria.TunerPage(EnumTunerPage.PageA);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
             }
         }
 
@@ -32,8 +32,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.A);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number7);
+                this.ralleria.TunerPage(EnumTunerPage.PageA);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
             }
         }
 
@@ -42,8 +42,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.A);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number8);
+                this.ralleria.TunerPage(EnumTunerPage.PageA);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
             }
         }
 
@@ -52,8 +52,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.B);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number1);
+                this.ralleria.TunerPage(EnumTunerPage.PageB);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
             }
         }
 
@@ -62,8 +62,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.B);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number2);
+                this.ralleria.TunerPage(EnumTunerPage.PageB);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
             }
         }
 
@@ -72,8 +72,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.B);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number3);
+                this.ralleria.TunerPage(EnumTunerPage.PageB);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
             }
         }
 
@@ -82,8 +82,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.B);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number4);
+                this.ralleria.TunerPage(EnumTunerPage.PageB);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
             }
         }
 
@@ -92,8 +92,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.B);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number5);
+                this.ralleria.TunerPage(EnumTunerPage.PageB);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
             }
         }
 
@@ -102,8 +102,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.B);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number6);
+                this.ralleria.TunerPage(EnumTunerPage.PageB);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
             }
         }
 
@@ -112,8 +112,8 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.B);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number7);
+                this.ralleria.TunerPage(EnumTunerPage.PageB);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
             }
         }
 
@@ -122,8 +122,248 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.TunerPage(EnumTunerPage.B);
-                this.ralleria.TunerNumber(EnumTunerNumber.Number8);
+                this.ralleria.TunerPage(EnumTunerPage.PageB);
+                this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
+            }
+        }
+
+        private void rbtTunerC1_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageC);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
+            }
+        }
+
+        private void rbtTunerC2_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageC);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
+            }
+        }
+
+        private void rbtTunerC3_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageC);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
+            }
+        }
+
+        private void rbtTunerC4_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageC);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
+            }
+        }
+
+        private void rbtTunerC5_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageC);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
+            }
+        }
+
+        private void rbtTunerC6_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageC);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
+            }
+        }
+
+        private void rbtTunerC7_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageC);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
+            }
+        }
+
+        private void rbtTunerC8_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageC);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
+            }
+        }
+
+        private void rbtTunerD1_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageD);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
+            }
+        }
+
+        private void rbtTunerD2_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageD);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
+            }
+        }
+
+        private void rbtTunerD3_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageD);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
+            }
+        }
+
+        private void rbtTunerD4_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageD);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
+            }
+        }
+
+        private void rbtTunerD5_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageD);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
+            }
+        }
+
+        private void rbtTunerD6_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageD);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
+            }
+        }
+
+        private void rbtTunerD7_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageD);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
+            }
+        }
+
+        private void rbtTunerD8_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageD);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
+            }
+        }
+
+        private void rbtTunerE1_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageE);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
+            }
+        }
+
+        private void rbtTunerE2_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageE);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
+            }
+        }
+
+        private void rbtTunerE3_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageE);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
+            }
+        }
+
+        private void rbtTunerE4_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageE);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
+            }
+        }
+
+        private void rbtTunerE5_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageE);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
+            }
+        }
+
+        private void rbtTunerE6_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageE);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
+            }
+        }
+
+        private void rbtTunerE7_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageE);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
+            }
+        }
+
+        private void rbtTunerE8_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton source = (RadioButton)sender;
+            if (source.Checked && this.isAllowSendCommnad(source))
+            {
+                ralleria.TunerPage(EnumTunerPage.PageE);
+                ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
             }
         }
 
@@ -373,13 +613,13 @@ namespace Ralleria.ControlCenter
             switch (this.controlDevice)
             {
                 case EnumControlSource.NetUsb:
-                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.Show);
+                    this.ralleria.NetUsbOsd(EnumNetUsbOsd.Display);
                     break;
-                case EnumControlSource.iPod:
-                    this.ralleria.IPodOsd(EnumIPodOsd.Show);
+                case EnumControlSource.IPod:
+                    this.ralleria.IPodOsd(EnumIPodOsd.Display);
                     break;
                 case EnumControlSource.System:
-                    this.ralleria.SystemOsd(EnumSystemOsd.Show);
+                    this.ralleria.SystemOsd(EnumSystemOsd.Menu);
                     break;
                 default:
                     break;
@@ -393,7 +633,7 @@ namespace Ralleria.ControlCenter
                 // Pause has no NetUsb command, so the button does nothing for that source.
                 case EnumControlSource.NetUsb:
                     break;
-                case EnumControlSource.iPod:
+                case EnumControlSource.IPod:
                     this.ralleria.IPodOperation(EnumIPodOperation.Pause);
                     break;
                 default:
@@ -408,7 +648,7 @@ namespace Ralleria.ControlCenter
                 case EnumControlSource.NetUsb:
                     this.ralleria.NetUsbOperation(EnumNetUsbOperation.Play);
                     break;
-                case EnumControlSource.iPod:
+                case EnumControlSource.IPod:
                     this.ralleria.IPodOperation(EnumIPodOperation.Play);
                     break;
                 default:
@@ -423,7 +663,7 @@ namespace Ralleria.ControlCenter
                 case EnumControlSource.NetUsb:
                     this.ralleria.NetUsbOperation(EnumNetUsbOperation.Stop);
                     break;
-                case EnumControlSource.iPod:
+                case EnumControlSource.IPod:
                     this.ralleria.IPodOperation(EnumIPodOperation.Stop);
                     break;
                 default:
@@ -445,7 +685,7 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked)
             {
-                this.SwitchControlSource(EnumControlSource.iPod);
+                this.SwitchControlSource(EnumControlSource.IPod);
             }
         }
 
@@ -469,7 +709,7 @@ namespace Ralleria.ControlCenter
             {
                 case EnumControlSource.NetUsb:
                     break;
-                case EnumControlSource.iPod:
+                case EnumControlSource.IPod:
                     break;
                 case EnumControlSource.System:
                     break;
@@ -510,7 +750,7 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.Input(EnumInput.CblSat);
+                this.ralleria.Input(EnumInput.CBL_SAT);
             }
         }
 
@@ -519,7 +759,7 @@ namespace Ralleria.ControlCenter
             RadioButton rbt = (RadioButton)sender;
             if (rbt.Checked && this.isAllowSendCommnad(rbt))
             {
-                this.ralleria.Input(EnumInput.Sat);
+                this.ralleria.Input(EnumInput.SAT);
             }
         }
 

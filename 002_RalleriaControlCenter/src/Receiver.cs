@@ -337,7 +337,7 @@ namespace Ralleria.ControlCenter
 			switch (controlDevice)
 			{
 			case EnumControlSource.NetUsb:
-				ralleria.NetUsbOperation(EnumNetUsbOperation.SkipFwd);
+				ralleria.NetUsbOperation(EnumNetUsbOperation.Next);
 				break;
 			case EnumControlSource.IPod:
 				ralleria.IPodOperation(EnumIPodOperation.Next);
@@ -355,7 +355,7 @@ namespace Ralleria.ControlCenter
 			switch (controlDevice)
 			{
 			case EnumControlSource.NetUsb:
-				ralleria.NetUsbOperation(EnumNetUsbOperation.SkipRev);
+				ralleria.NetUsbOperation(EnumNetUsbOperation.Prev);
 				break;
 			case EnumControlSource.IPod:
 				ralleria.IPodOperation(EnumIPodOperation.Prev);
@@ -396,52 +396,52 @@ namespace Ralleria.ControlCenter
 		{
 			switch (input)
 			{
-			case EnumInput.BdHdDvd:
+			case EnumInput.BD_HD:
 				CheckRadioButton(rbtInputBdHdDvd, true);
 				break;
-			case EnumInput.Cd:
+			case EnumInput.CD:
 				CheckRadioButton(rbtInputCd, true);
 				break;
-			case EnumInput.Cdr:
+			case EnumInput.CDR:
 				CheckRadioButton(rbtInputCdr, true);
 				break;
-			case EnumInput.DtvCbl:
+			case EnumInput.DTV_CBL:
 				CheckRadioButton(rbtInputDtvCbl, true);
 				break;
-			case EnumInput.Dvd:
+			case EnumInput.DVD:
 				CheckRadioButton(rbtInputDvd, true);
 				break;
-			case EnumInput.Dvr:
+			case EnumInput.DVR_VCR2:
 				CheckRadioButton(rbtInputDvr, true);
 				break;
-			case EnumInput.MdTape:
+			case EnumInput.MD_TAPE:
 				CheckRadioButton(rbtInputMdTape, true);
 				break;
-			case EnumInput.MultiCh:
+			case EnumInput.MULTICH:
 				CheckRadioButton(rbtInputMultiCh, true);
 				break;
-			case EnumInput.NetUsb:
+			case EnumInput.NET_USB:
 				CheckRadioButton(rbtInputNetUsb, true);
 				break;
-			case EnumInput.Phono:
+			case EnumInput.PHONO:
 				CheckRadioButton(rbtInputPhono, true);
 				break;
-			case EnumInput.Tuner:
+			case EnumInput.TUNER:
 				CheckRadioButton(rbtInputTuner, true);
 				break;
-			case EnumInput.VAuxDock:
+			case EnumInput.VAUX_DOCK:
 				CheckRadioButton(rbtInputVAuxDock, true);
 				break;
-			case EnumInput.Vcr:
+			case EnumInput.VCR1:
 				CheckRadioButton(rbtInputVcr, true);
 				break;
-			case EnumInput.XmSatelliteRadio:
+			case EnumInput.XM:
 				CheckRadioButton(rbtInputXm, true);
 				break;
-			case EnumInput.SiriusSatelliteRadio:
+			case EnumInput.SAT:
 				CheckRadioButton(rbtInputSat, true);
 				break;
-			case EnumInput.CblSat:
+			case EnumInput.CBL_SAT:
 				CheckRadioButton(rbtInputCblSat, true);
 				break;
 			default:
@@ -468,7 +468,7 @@ namespace Ralleria.ControlCenter
 		}
 
 		/// <summary>
-		/// The DSP programs map one to one onto radio buttons. M7ch and MStraight are the music
+		/// The DSP programs map one to one onto radio buttons. Enhancer7ch and EnhancerStraight are the music
 		/// enhancer buttons. Unknown programs leave the selection unchanged.
 		/// </summary>
 		private void SetDspRadioButton(EnumDsp dsp)
@@ -544,10 +544,10 @@ namespace Ralleria.ControlCenter
 			case EnumDsp.WarehouseLoft:
 				CheckRadioButton(rbtDspWarehouseLoft, true);
 				break;
-			case EnumDsp.PLIIxNeo6Cinema:
+			case EnumDsp.Neo6Cinema:
 				CheckRadioButton(rbtDspNeo6Cinema, true);
 				break;
-			case EnumDsp.PLIIxNeo6Music:
+			case EnumDsp.Neo6Music:
 				CheckRadioButton(rbtDspNeo6Music, true);
 				break;
 			case EnumDsp.PLIIxGame:
@@ -562,10 +562,10 @@ namespace Ralleria.ControlCenter
 			case EnumDsp.ProLogic:
 				CheckRadioButton(rbtDspProLogic, true);
 				break;
-			case EnumDsp.M7ch:
+			case EnumDsp.Enhancer7ch:
 				CheckRadioButton(rbtDspEnhancer7ch, true);
 				break;
-			case EnumDsp.MStraight:
+			case EnumDsp.EnhancerStraight:
 				CheckRadioButton(rbtDspEnhancerStraight, true);
 				break;
 			case EnumDsp.Straight:
@@ -577,163 +577,162 @@ namespace Ralleria.ControlCenter
 		}
 
 		/// <summary>
-		/// A preset is chosen by page and number together. A number that does not belong to the
-		/// given page, such as FM3 on page AM, matches no case and leaves the buttons untouched.
-		/// Page AM maps to the A row and FM maps to the B row.
+		/// A preset is chosen by page and number together: the page picks the row A to E and the
+		/// number the button in it.
 		/// </summary>
 		private void SetTunerRadioButton(EnumTunerPage page, EnumTunerNumber number)
 		{
 			switch (page)
 			{
-			case EnumTunerPage.AM:
+			case EnumTunerPage.PageA:
 				switch (number)
 				{
-				case EnumTunerNumber.AM1:
+				case EnumTunerNumber.TunerNumber1:
 					CheckRadioButton(rbtTunerA1, true);
 					break;
-				case EnumTunerNumber.AM2:
+				case EnumTunerNumber.TunerNumber2:
 					CheckRadioButton(rbtTunerA2, true);
 					break;
-				case EnumTunerNumber.AM3:
+				case EnumTunerNumber.TunerNumber3:
 					CheckRadioButton(rbtTunerA3, true);
 					break;
-				case EnumTunerNumber.AM4:
+				case EnumTunerNumber.TunerNumber4:
 					CheckRadioButton(rbtTunerA4, true);
 					break;
-				case EnumTunerNumber.AM5:
+				case EnumTunerNumber.TunerNumber5:
 					CheckRadioButton(rbtTunerA5, true);
 					break;
-				case EnumTunerNumber.AM6:
+				case EnumTunerNumber.TunerNumber6:
 					CheckRadioButton(rbtTunerA6, true);
 					break;
-				case EnumTunerNumber.AM7:
+				case EnumTunerNumber.TunerNumber7:
 					CheckRadioButton(rbtTunerA7, true);
 					break;
-				case EnumTunerNumber.AM8:
+				case EnumTunerNumber.TunerNumber8:
 					CheckRadioButton(rbtTunerA8, true);
 					break;
 				default:
 					break;
 				}
 				break;
-			case EnumTunerPage.FM:
+			case EnumTunerPage.PageB:
 				switch (number)
 				{
-				case EnumTunerNumber.FM1:
+				case EnumTunerNumber.TunerNumber1:
 					CheckRadioButton(rbtTunerB1, true);
 					break;
-				case EnumTunerNumber.FM2:
+				case EnumTunerNumber.TunerNumber2:
 					CheckRadioButton(rbtTunerB2, true);
 					break;
-				case EnumTunerNumber.FM3:
+				case EnumTunerNumber.TunerNumber3:
 					CheckRadioButton(rbtTunerB3, true);
 					break;
-				case EnumTunerNumber.FM4:
+				case EnumTunerNumber.TunerNumber4:
 					CheckRadioButton(rbtTunerB4, true);
 					break;
-				case EnumTunerNumber.FM5:
+				case EnumTunerNumber.TunerNumber5:
 					CheckRadioButton(rbtTunerB5, true);
 					break;
-				case EnumTunerNumber.FM6:
+				case EnumTunerNumber.TunerNumber6:
 					CheckRadioButton(rbtTunerB6, true);
 					break;
-				case EnumTunerNumber.FM7:
+				case EnumTunerNumber.TunerNumber7:
 					CheckRadioButton(rbtTunerB7, true);
 					break;
-				case EnumTunerNumber.FM8:
+				case EnumTunerNumber.TunerNumber8:
 					CheckRadioButton(rbtTunerB8, true);
 					break;
 				default:
 					break;
 				}
 				break;
-			case EnumTunerPage.C:
+			case EnumTunerPage.PageC:
 				switch (number)
 				{
-				case EnumTunerNumber.C1:
+				case EnumTunerNumber.TunerNumber1:
 					CheckRadioButton(rbtTunerC1, true);
 					break;
-				case EnumTunerNumber.C2:
+				case EnumTunerNumber.TunerNumber2:
 					CheckRadioButton(rbtTunerC2, true);
 					break;
-				case EnumTunerNumber.C3:
+				case EnumTunerNumber.TunerNumber3:
 					CheckRadioButton(rbtTunerC3, true);
 					break;
-				case EnumTunerNumber.C4:
+				case EnumTunerNumber.TunerNumber4:
 					CheckRadioButton(rbtTunerC4, true);
 					break;
-				case EnumTunerNumber.C5:
+				case EnumTunerNumber.TunerNumber5:
 					CheckRadioButton(rbtTunerC5, true);
 					break;
-				case EnumTunerNumber.C6:
+				case EnumTunerNumber.TunerNumber6:
 					CheckRadioButton(rbtTunerC6, true);
 					break;
-				case EnumTunerNumber.C7:
+				case EnumTunerNumber.TunerNumber7:
 					CheckRadioButton(rbtTunerC7, true);
 					break;
-				case EnumTunerNumber.C8:
+				case EnumTunerNumber.TunerNumber8:
 					CheckRadioButton(rbtTunerC8, true);
 					break;
 				default:
 					break;
 				}
 				break;
-			case EnumTunerPage.D:
+			case EnumTunerPage.PageD:
 				switch (number)
 				{
-				case EnumTunerNumber.D1:
+				case EnumTunerNumber.TunerNumber1:
 					CheckRadioButton(rbtTunerD1, true);
 					break;
-				case EnumTunerNumber.D2:
+				case EnumTunerNumber.TunerNumber2:
 					CheckRadioButton(rbtTunerD2, true);
 					break;
-				case EnumTunerNumber.D3:
+				case EnumTunerNumber.TunerNumber3:
 					CheckRadioButton(rbtTunerD3, true);
 					break;
-				case EnumTunerNumber.D4:
+				case EnumTunerNumber.TunerNumber4:
 					CheckRadioButton(rbtTunerD4, true);
 					break;
-				case EnumTunerNumber.D5:
+				case EnumTunerNumber.TunerNumber5:
 					CheckRadioButton(rbtTunerD5, true);
 					break;
-				case EnumTunerNumber.D6:
+				case EnumTunerNumber.TunerNumber6:
 					CheckRadioButton(rbtTunerD6, true);
 					break;
-				case EnumTunerNumber.D7:
+				case EnumTunerNumber.TunerNumber7:
 					CheckRadioButton(rbtTunerD7, true);
 					break;
-				case EnumTunerNumber.D8:
+				case EnumTunerNumber.TunerNumber8:
 					CheckRadioButton(rbtTunerD8, true);
 					break;
 				default:
 					break;
 				}
 				break;
-			case EnumTunerPage.E:
+			case EnumTunerPage.PageE:
 				switch (number)
 				{
-				case EnumTunerNumber.E1:
+				case EnumTunerNumber.TunerNumber1:
 					CheckRadioButton(rbtTunerE1, true);
 					break;
-				case EnumTunerNumber.E2:
+				case EnumTunerNumber.TunerNumber2:
 					CheckRadioButton(rbtTunerE2, true);
 					break;
-				case EnumTunerNumber.E3:
+				case EnumTunerNumber.TunerNumber3:
 					CheckRadioButton(rbtTunerE3, true);
 					break;
-				case EnumTunerNumber.E4:
+				case EnumTunerNumber.TunerNumber4:
 					CheckRadioButton(rbtTunerE4, true);
 					break;
-				case EnumTunerNumber.E5:
+				case EnumTunerNumber.TunerNumber5:
 					CheckRadioButton(rbtTunerE5, true);
 					break;
-				case EnumTunerNumber.E6:
+				case EnumTunerNumber.TunerNumber6:
 					CheckRadioButton(rbtTunerE6, true);
 					break;
-				case EnumTunerNumber.E7:
+				case EnumTunerNumber.TunerNumber7:
 					CheckRadioButton(rbtTunerE7, true);
 					break;
-				case EnumTunerNumber.E8:
+				case EnumTunerNumber.TunerNumber8:
 					CheckRadioButton(rbtTunerE8, true);
 					break;
 				default:

@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+using Ralleria.Communication;
+
+namespace Ralleria.ControlCenter
+{
+    /// <summary>
+    /// A small window with volume up, volume down and mute.
+    /// </summary>
+    public partial class Mini : Form
+    {
+        private RXV3800 ralleria;
+
+        public Mini(RXV3800 ralleria)
+        {
+            InitializeComponent();
+            this.ralleria = ralleria;
+        }
+
+        private void btnVolumeUp_Click(object sender, EventArgs e)
+        {
+            if (this.ralleria != null)
+                this.ralleria.Volume(EnumVolume.UP);
+        }
+
+        private void btnVolumeDown_Click(object sender, EventArgs e)
+        {
+            if (this.ralleria != null)
+                this.ralleria.Volume(EnumVolume.DOWN);
+        }
+
+        private void btnMute_Click(object sender, EventArgs e)
+        {
+            if (this.ralleria != null)
+                this.ralleria.Mute(EnumMute.OnFull);
+        }
+    }
+}
