@@ -51,6 +51,7 @@ namespace Ralleria.ControlCenter
             this.Name = "Mini";
             this.Text = "Ralleria";
             this.TopMost = true;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Mini_FormClosing);
             this.ResumeLayout(false);
         }
         #endregion

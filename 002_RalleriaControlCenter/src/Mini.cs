@@ -29,6 +29,18 @@ namespace Ralleria.ControlCenter
                 this.ralleria.Volume(EnumVolume.DOWN);
         }
 
+        /// <summary>
+        /// Closing only hides the window; the main window takes it from there.
+        /// </summary>
+        private void Mini_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.Hide();
+            }
+        }
+
         private void btnMute_Click(object sender, EventArgs e)
         {
             if (this.ralleria != null)

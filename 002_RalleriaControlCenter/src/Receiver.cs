@@ -217,6 +217,9 @@ namespace Ralleria.ControlCenter
 		public Receiver()
 		{
 			InitializeComponent();
+			// Mono raises Load before the window handle counts as this thread's, so the Port events
+			// of Connect would not be marshalled onto it; making the handle here gives it a thread.
+			CreateHandle();
 		}
 
 		/// <summary>
