@@ -30,14 +30,15 @@ namespace Ralleria.ControlCenter
         }
 
         /// <summary>
-        /// Closing only hides the window; the main window takes it from there.
+        /// Closing only hides the window, once the close has been handled; the main window takes it
+        /// from there and disposes it.
         /// </summary>
         private void Mini_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing)
+            if (this.Visible)
             {
                 e.Cancel = true;
-                this.Hide();
+                this.BeginInvoke(new MethodInvoker(this.Hide));
             }
         }
 
