@@ -78,7 +78,12 @@ namespace Ralleria.Tests
 
         public void Clear()
         {
-            lock (received) received.Length = 0;
+            lock (received)
+            {
+                received.Length = 0;
+                foreach (string frame in new List<string>(answered.Keys))
+                    answered[frame] = 0;
+            }
         }
 
         /// <summary>Waits for condition, handling window messages meanwhile.</summary>
