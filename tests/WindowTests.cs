@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -290,6 +291,49 @@ namespace Ralleria.Tests
                 mini.Close();
                 Assert.True(Line.Until(() => receiver.Visible));
                 Assert.Null(Get<Mini>(receiver, "mini"));
+            });
+        }
+
+        [Fact]
+        public void FoldingKeepsTheWholeDisplayAndASecondClickUnfolds()
+        {
+            Run((line, receiver) =>
+            {
+                Panel fold = Get<Panel>(receiver, "pnlReceiver");
+                Size full = receiver.Size;
+                Raise(fold, "OnClick", EventArgs.Empty);
+                Application.DoEvents();
+                Rectangle shown = receiver.RectangleToClient(fold.RectangleToScreen(fold.ClientRectangle));
+                Assert.True(receiver.ClientRectangle.Contains(shown), shown + " outside " + receiver.ClientRectangle);
+                Raise(fold, "OnClick", EventArgs.Empty);
+                Assert.Equal(full, receiver.Size);
+            });
+        }
+
+        [Fact]
+        public void PowerPanelSendsTheOppositeOfTheReportedMainPower()
+        {
+            Run((line, receiver) =>
+            {
+                line.Clear();
+                Raise(Get<Panel>(receiver, "pnlPower"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                line.Expect(Line.Report("07E7F"));
+                Assert.DoesNotContain(Line.Report("07E7E"), line.Received);
+            });
+        }
+
+        [Fact]
+        public void ClosingTheConnectedWindowHidesItAndTheTrayCloseEndsIt()
+        {
+            Run((line, receiver) =>
+            {
+                bool closed = false;
+                receiver.FormClosed += (sender, e) => closed = true;
+                receiver.Close();
+                Assert.False(receiver.Visible);
+                Assert.False(closed);
+                Get<ToolStripMenuItem>(receiver, "tsmiNotifyIconClose").PerformClick();
+                Assert.True(closed);
             });
         }
     }

@@ -428,12 +428,12 @@ namespace Ralleria.ControlCenter
         private void pnlReceiver_Click(object sender, EventArgs e)
         {
             // An empty windowSize means the full layout is showing. Clicking saves the current
-            // size and shrinks to a 900 wide strip just tall enough for grpRalleria with equal top
-            // and bottom margins. For example, a group 120 high at Top 10 gives a height of 140.
+            // size and shrinks to a strip just wide and tall enough for grpRalleria with equal
+            // margins on each side. For example, a group 120 high at Top 10 gives a height of 140.
             if (this.windowSize.IsEmpty)
             {
                 this.windowSize = new Size(this.Width, this.Height);
-                this.Size = new Size(900, this.grpRalleria.Height + (this.grpRalleria.Top * 2));
+                this.Size = new Size(this.grpRalleria.Width + (this.grpRalleria.Left * 2), this.grpRalleria.Height + (this.grpRalleria.Top * 2));
             }
             else
             {
