@@ -80,6 +80,8 @@ namespace Ralleria.Tests
                 receiver.ChangedSystemStatusXM += (s, e) => seen.Add(e.Value2);
                 CommandInformation info = null;
                 receiver.ChangedInput += (s, e) => info = e.Value;
+                // A stray end byte ahead of the reports is passed over.
+                line.Send("\x03");
                 string[] reports = { "00269F", "002787", "00A2C7", "122101", "006E05", "00282C", "002880", "002903", "002A07", "008C01", "009B02", "000002", "000103", "000703", "000801", "000604" };
                 foreach (string report in reports)
                     line.Send(Line.Report(report));

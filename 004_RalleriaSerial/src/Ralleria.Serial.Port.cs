@@ -66,6 +66,8 @@ namespace Ralleria.Serial
             }
             catch (Exception ex)
             {
+                GC.SuppressFinalize(this);
+                throw new Exception(ex.Message);
             }
 
         }
@@ -237,9 +239,12 @@ namespace Ralleria.Serial
                             cmd = cmd.Substring(0, cmd.Length - 1);
                         }
 
-                        receivedData = receivedData.Substring(start + len + 1);
-                        commandlist.Add(cmd);
+                        lock (commandlist)
+                        {
+                            commandlist.Add(cmd);
+                        }
                     }
+                    receivedData = receivedData.Substring(start + len + 1);
                     start = 0;
                 }
                 while (receivedData.Length != start);
@@ -371,9 +376,9 @@ namespace Ralleria.Serial
         {
             if (!string.IsNullOrEmpty(cmd))
             {
-                if (cmd.Length > 256)
+                if (cmd.Length > 255)
                 {
-                    throw new Exception("Command more then 256 bytes !");
+                    throw new Exception("Command more then 255 bytes !");
                 }
 
                 try
@@ -544,6 +549,8 @@ namespace Ralleria.Serial
         {
             if (!disposed)
             {
+                this.serialPort.DataReceived -= new SerialDataReceivedEventHandler(serialPort_DataReceived);
+                this.receiveTimer.Dispose();
                 instanceCount--;
                 if (instanceCount == 0)
                 {

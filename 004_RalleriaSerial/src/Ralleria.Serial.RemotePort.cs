@@ -131,12 +131,15 @@ namespace Ralleria.Serial
         {
             if (receivedCommandEvent != null)
             {
-                try
+                foreach (ReceivedCommandHandler handler in receivedCommandEvent.GetInvocationList())
                 {
-                    receivedCommandEvent(this, args);
-                }
-                catch (Exception ex)
-                {
+                    try
+                    {
+                        handler(this, args);
+                    }
+                    catch (Exception ex)
+                    {
+                    }
                 }
             }
         }
@@ -151,12 +154,15 @@ namespace Ralleria.Serial
         {
             if (sendingCommandEvent != null)
             {
-                try
+                foreach (SendingCommandHandler handler in sendingCommandEvent.GetInvocationList())
                 {
-                    sendingCommandEvent(this, args);
-                }
-                catch (Exception ex)
-                {
+                    try
+                    {
+                        handler(this, args);
+                    }
+                    catch (Exception ex)
+                    {
+                    }
                 }
             }
         }

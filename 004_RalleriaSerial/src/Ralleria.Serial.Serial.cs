@@ -2,6 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Timers;
 
 namespace Ralleria.Serial
@@ -72,6 +73,7 @@ namespace Ralleria.Serial
 
         #region Remoting
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void RemotePortCreate(RemotePort rport)
         {
             if (serialList == null)
@@ -83,6 +85,7 @@ namespace Ralleria.Serial
             serialList.Add(serial);
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void RemotePortDelete(RemotePort rport)
         {
             if (serialList != null)
@@ -92,6 +95,8 @@ namespace Ralleria.Serial
                     Serial serial = (Serial)serialList[i];
                     if (serial.remotePort == rport)
                     {
+                        port.ReceivedCommand -= new ReceivedCommandHandler(serial.port_ReceivedCommand);
+                        port.SendingCommand -= new SendingCommandHandler(serial.port_SendingCommand);
                         serialList.Remove(serial);
                     }
                 }
