@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,15 +19,18 @@ namespace Ralleria.Tests
     {
         /// <summary>
         /// Shows the main window on a new line, whose far end answers the init with a
-        /// configuration report unless told not to, runs body and closes the window again.
+        /// configuration report unless told not to, runs body and closes the window again. Before
+        /// the window, setup is run on the line.
         /// </summary>
-        private static void Run(Action<Line, Receiver> body, bool answer = true)
+        private static void Run(Action<Line, Receiver> body, bool answer = true, Action<Line> setup = null)
         {
             using (Line line = new Line())
             {
                 Global.Config.ComPort = line.Path;
                 if (answer)
                     line.Reply("\x11" + "000\x03", Line.ConfigurationReport());
+                if (setup != null)
+                    setup(line);
                 Receiver receiver = new Receiver();
                 try
                 {
@@ -94,6 +98,22 @@ namespace Ralleria.Tests
                 Assert.Equal("Connect Error", Shown(receiver, "matrix2"));
                 Assert.False(Get<TabControl>(receiver, "tabMain").Enabled);
             }, answer: false);
+        }
+
+        [Fact]
+        public void ConnectingWorksAfterAStartThatFoundNoLine()
+        {
+            Run((line, receiver) => Assert.Equal("Connected", Shown(receiver, "matrix2")), setup: line =>
+            {
+                File.Move(line.Path, line.Path + ".away");
+                using (Receiver first = new Receiver())
+                {
+                    first.Show();
+                    Assert.Equal("Connect Error", Shown(first, "matrix2"));
+                    first.Close();
+                }
+                File.Move(line.Path + ".away", line.Path);
+            });
         }
 
         [Fact]

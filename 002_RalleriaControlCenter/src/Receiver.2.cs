@@ -580,6 +580,7 @@ namespace Ralleria.ControlCenter
                 dspEffect = dspAtt.DspGroup.ToString();
                 dspName = dspAtt.DspName;
             }
+            this.matrix1.StopScroll();
             this.matrix1.SetCenterText(dspEffect);
             this.matrix2.SetText(dspProcessing);
             this.matrix3.SetCenterText(dspName);
@@ -632,6 +633,7 @@ namespace Ralleria.ControlCenter
             string nm = number.ToString().Substring(number.ToString().Length - 1);
 
             string result = pg + nm + ":";
+            this.matrix1.StopScroll();
             this.matrix1.SetCenterText(result);
             this.matrix2.SetCenterText(String.Empty);
             DspAttribute dspAtt = DspAttribute.GetDspAttribute(this.ralleria.Reports.Dsp);
@@ -741,6 +743,7 @@ namespace Ralleria.ControlCenter
         private void DisplayProgrammInfo()
         {
             this.pgbVolume.Visible = false;
+            this.matrix1.StopScroll();
             this.matrix1.SetText("  Ralleria Control Center");
             this.matrix2.SetText(" ");
             this.matrix3.SetText("      Version 2.0");

@@ -398,6 +398,10 @@ namespace Ralleria.ControlCenter
                     e.Cancel = true;
                     this.Visible = false;
                 }
+                else
+                {
+                    this.notifyIcon.Visible = false;
+                }
             }
             else
             {
@@ -485,10 +489,11 @@ namespace Ralleria.ControlCenter
             // arrive once the form is subscribed.
             this.DisplayConnecting();
             bool ret = false;
+            Port port = null;
             try
             {
                 string comPort = Global.Config.ComPort;
-                Port port = new Port(comPort);
+                port = new Port(comPort);
                 // Port events are marshalled onto this form's UI thread, so the handlers may touch
                 // controls directly.
                 port.SynchronizingObject = this;
@@ -526,6 +531,10 @@ namespace Ralleria.ControlCenter
             }
             catch (Exception ex)
             {
+                // A port that failed to open is let go, so that it does not go on reading the line
+                // that a later Connect opens.
+                if (this.ralleria == null && port != null)
+                    port.Dispose();
                 this.SetConnectStatus(false, false);
                 this.DisplayError("Connect Error");
                 // On program start a failed connect is reported only on the display and no dialog
@@ -576,15 +585,23 @@ namespace Ralleria.ControlCenter
                     this.ralleria.ChangedNetUsbSource -= this.ralleria_ChangedNetUsbSource;
                     this.ralleria.ChangedSystemStatusNetUsb -= this.ralleria_ChangedSystemStatusNetUsb;
                     // The port is closed before it is disposed, and ralleria is cleared last so a
-                    // null value always means no open connection.
-                    this.ralleria.Port.Close();
-                    ((IDisposable)this.ralleria.Port).Dispose();
+                    // null value always means no open connection. A port that fails to close (its
+                    // adapter removed, say) is disposed and let go all the same, so that Connect
+                    // can open the line again.
+                    try
+                    {
+                        this.ralleria.Port.Close();
+                    }
+                    finally
+                    {
+                        ((IDisposable)this.ralleria.Port).Dispose();
+                    }
                     this.ralleria = null;
                 }
             }
             catch (Exception)
             {
-                // ignore
+                this.ralleria = null;
             }
             // Connect calls this with connecting set, and its catch block sets the disconnected
             // status on its own.

@@ -799,12 +799,10 @@ namespace Ralleria.ControlCenter
 				{
 					pgb.Value = val;
 				}
-			}
 
-			// This line runs after either branch, so on the cross-thread path it runs once on the
-			// calling thread after Invoke returns, and once more inside the invoked call. It
-			// always acts on pgbVolume, whatever bar was passed in.
-			pgbVolume.Visible = true;
+				// Shown on the form's thread only, like the value, and on the bar that was passed in.
+				pgb.Visible = true;
+			}
 		}
 
 		#endregion
