@@ -9,7 +9,7 @@ namespace Ralleria.ControlCenter
 
     public partial class Receiver : Form
     {
-        #region InputRadioButton
+        #region TunerRadioButton
         /// <summary>
         /// CheckedChanged fires for both the radio button that loses the check and the one that
         /// gains it. Only the newly checked one sends, and isAllowSendCommnad filters out changes
