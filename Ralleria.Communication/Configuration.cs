@@ -85,8 +85,8 @@ namespace Ralleria.Communication
 			s1 = data.Substring(8, 1);
 			// A single hex digit packs the three zone power flags. A value of 8 or more leaves all
 			// three false.
-			int num1 = System.Convert.ToInt32("0x" + s1, 16);
-			switch (num1)
+			int zonePower = System.Convert.ToInt32("0x" + s1, 16);
+			switch (zonePower)
 			{
 				case 0:
 					powerMain = false;
@@ -140,10 +140,10 @@ namespace Ralleria.Communication
 
 			//input
 			s1 = data.Substring(9, 2);
-			int num2 = System.Convert.ToInt32("0x" + s1, 16);
+			int inputCode = System.Convert.ToInt32("0x" + s1, 16);
 			// Code 12 is never produced here, and codes 11 and 15 both map to BD_HD. Any value
 			// above 15 leaves input at Unknown.
-			switch (num2)
+			switch (inputCode)
 			{
 				case 0:
 					input = EnumInput.PHONO;
@@ -238,8 +238,8 @@ namespace Ralleria.Communication
 			s1 = data.Substring(119, 1);
 			// The decoder must be read before the DSP program, because DSP code 44 copies this
 			// value. Code 8 gives Unknown.
-			int num3 = System.Convert.ToInt32("0x" + s1, 16);
-			switch (num3)
+			int surroundCode = System.Convert.ToInt32("0x" + s1, 16);
+			switch (surroundCode)
 			{
 				case 0:
 					surround = EnumDsp.ProLogic;
@@ -276,8 +276,8 @@ namespace Ralleria.Communication
 			//dsp paramater
 			s1 = data.Substring(19, 2);
 			// The program code is two hex digits, so "2C" gives 44 and "80" gives 128 (Straight).
-			int num4 = System.Convert.ToInt32("0x" + s1, 16);
-			switch (num4)
+			int dspCode = System.Convert.ToInt32("0x" + s1, 16);
+			switch (dspCode)
 			{
 				case 0:
 					dsp = EnumDsp.Munich;
@@ -401,9 +401,9 @@ namespace Ralleria.Communication
 
 			//tuner page
 			s1 = data.Substring(25, 1);
-			int num5 = System.Convert.ToInt32("0x" + s1, 16);
+			int tunerPageCode = System.Convert.ToInt32("0x" + s1, 16);
 			// Values above 4 keep the previous page, which is PageA for a new instance.
-			switch (num5)
+			switch (tunerPageCode)
 			{
 				case 0:
 					tunerPage = EnumTunerPage.PageA;
@@ -427,9 +427,9 @@ namespace Ralleria.Communication
 
 			//tuner number
 			s1 = data.Substring(26, 1);
-			int num6 = System.Convert.ToInt32("0x" + s1, 16);
+			int tunerNumberCode = System.Convert.ToInt32("0x" + s1, 16);
 			// Values above 7 keep TunerNumber1.
-			switch (num6)
+			switch (tunerNumberCode)
 			{
 				case 0:
 					tunerNumber = EnumTunerNumber.TunerNumber1;
@@ -669,12 +669,12 @@ namespace Ralleria.Communication
 			s1 = data.Substring(126, 1);
 			// Pure direct is taken from the PURE DIRECT field at character 107; any value other
 			// than 0 or 1 leaves it false.
-			int num7 = System.Convert.ToInt32("0x" + data.Substring(107, 1), 16);
-			if (num7 == 0)
+			int pureDirectCode = System.Convert.ToInt32("0x" + data.Substring(107, 1), 16);
+			if (pureDirectCode == 0)
 			{
 				pureDirect = false;
 			}
-			else if (num7 == 1)
+			else if (pureDirectCode == 1)
 			{
 				pureDirect = true;
 			}
@@ -769,9 +769,9 @@ namespace Ralleria.Communication
 
 			//	NetUsbSourceState
 			s1 = data.Substring(166, 1);
-			int num8 = System.Convert.ToInt32("0x" + s1, 16);
+			int netUsbSourceCode = System.Convert.ToInt32("0x" + s1, 16);
 			// Values above 2 keep the default, PcMcx.
-			switch (num8)
+			switch (netUsbSourceCode)
 			{
 				case 0:
 					netUsbSource = EnumNetUsbSource.PcMcx;

@@ -60,21 +60,21 @@ namespace Ralleria.Communication
 			byte[] b = dns.GetAddressBytes();
 			byte[] c = subnet.GetAddressBytes();
 			byte[] d = gateway.GetAddressBytes();
-			return IsByteArrrayEmpty(a) && IsByteArrrayEmpty(b) && IsByteArrrayEmpty(c) &&  IsByteArrrayEmpty(d);
+			return IsByteArrayEmpty(a) && IsByteArrayEmpty(b) && IsByteArrayEmpty(c) &&  IsByteArrayEmpty(d);
 		}
 
         /// <summary>
         /// A null array counts as empty, and so does an array of length zero.
         /// </summary>
-        private static bool IsByteArrrayEmpty(Byte[] bytes)
+        private static bool IsByteArrayEmpty(Byte[] bytes)
         {
             bool result = true;
             if (bytes != null)
             {
                 Byte b = 0;
-                foreach (Byte thiB in bytes)
+                foreach (Byte thisByte in bytes)
                 {
-                    if (!b.Equals(thiB))
+                    if (!b.Equals(thisByte))
                     {
                         result = false;
                         break;

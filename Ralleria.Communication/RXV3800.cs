@@ -589,8 +589,8 @@ namespace Ralleria.Communication
             sb.Append(message);
             if (message.Length < 16)
             {
-                int addMesssage = 16 - message.Length;
-                sb.Append(' ', addMesssage);
+                int padding = 16 - message.Length;
+                sb.Append(' ', padding);
             }
             // The result is always exactly 16 characters. Shorter text is right-padded with spaces
             // and longer text is cut, so "HELLO" becomes "HELLO" followed by 11 spaces.

@@ -10,5 +10,5 @@ namespace Ralleria.ControlCenter
     /// <summary>
     /// Handed to Invoke by Receiver.SetProgressbarValue when a report arrives off the UI thread.
     /// </summary>
-    internal delegate void MethodSetProgessBarValue(ProgressBar pgb, int val);
+    internal delegate void MethodSetProgressBarValue(ProgressBar pgb, int val);
 }

@@ -105,7 +105,7 @@ namespace Ralleria.ControlCenter {
 		}
 		#endregion
 
-		#region Comonent Designer generierter Code
+		#region Component Designer generierter Code
 		/// <summary>
 		/// Erforderliche Methode für die Designerunterstützung.
 		/// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.

@@ -12,13 +12,13 @@ namespace Ralleria.ControlCenter
         #region TunerRadioButton
         /// <summary>
         /// CheckedChanged fires for both the radio button that loses the check and the one that
-        /// gains it. Only the newly checked one sends, and isAllowSendCommnad filters out changes
+        /// gains it. Only the newly checked one sends, and isAllowSendCommand filters out changes
         /// not meant to reach the receiver.
         /// </summary>
         private void rbtTunerA6_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 // Page comes before number, so the preset is chosen on the intended page. The same
                 // order holds in every tuner handler below.
@@ -30,7 +30,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerA7_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageA);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
@@ -40,7 +40,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerA8_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageA);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
@@ -50,7 +50,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerB1_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageB);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
@@ -60,7 +60,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerB2_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageB);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
@@ -70,7 +70,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerB3_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageB);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
@@ -80,7 +80,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerB4_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageB);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
@@ -90,7 +90,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerB5_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageB);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
@@ -100,7 +100,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerB6_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageB);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
@@ -110,7 +110,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerB7_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageB);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
@@ -120,7 +120,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerB8_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.TunerPage(EnumTunerPage.PageB);
                 this.ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
@@ -130,7 +130,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerC1_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageC);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
@@ -140,7 +140,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerC2_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageC);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
@@ -150,7 +150,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerC3_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageC);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
@@ -160,7 +160,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerC4_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageC);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
@@ -170,7 +170,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerC5_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageC);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
@@ -180,7 +180,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerC6_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageC);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
@@ -190,7 +190,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerC7_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageC);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
@@ -200,7 +200,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerC8_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageC);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
@@ -210,7 +210,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerD1_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageD);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
@@ -220,7 +220,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerD2_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageD);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
@@ -230,7 +230,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerD3_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageD);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
@@ -240,7 +240,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerD4_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageD);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
@@ -250,7 +250,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerD5_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageD);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
@@ -260,7 +260,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerD6_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageD);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
@@ -270,7 +270,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerD7_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageD);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
@@ -280,7 +280,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerD8_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageD);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
@@ -290,7 +290,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerE1_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageE);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
@@ -300,7 +300,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerE2_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageE);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
@@ -310,7 +310,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerE3_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageE);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
@@ -320,7 +320,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerE4_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageE);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
@@ -330,7 +330,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerE5_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageE);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);
@@ -340,7 +340,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerE6_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageE);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber6);
@@ -350,7 +350,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerE7_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageE);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber7);
@@ -360,7 +360,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerE8_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageE);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber8);
@@ -738,7 +738,7 @@ namespace Ralleria.ControlCenter
         private void rbtNetUsbInputPcMcx_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.Input(EnumNetUsbSource.PcMcx);
             }
@@ -747,7 +747,7 @@ namespace Ralleria.ControlCenter
         private void rbtNetUsbInputNetRadio_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.Input(EnumNetUsbSource.NetRadio);
             }
@@ -756,7 +756,7 @@ namespace Ralleria.ControlCenter
         private void rbtNetUsbInputUsb_CheckedChanged(object sender, EventArgs e)
         {
              RadioButton rbt = (RadioButton)sender;
-             if (rbt.Checked && this.isAllowSendCommnad(rbt))
+             if (rbt.Checked && this.isAllowSendCommand(rbt))
              {
                  this.ralleria.Input(EnumNetUsbSource.Usb);
              }
@@ -765,7 +765,7 @@ namespace Ralleria.ControlCenter
         private void rbtInputCblSat_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.Input(EnumInput.CBL_SAT);
             }
@@ -774,7 +774,7 @@ namespace Ralleria.ControlCenter
         private void rbtInputSat_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rbt = (RadioButton)sender;
-            if (rbt.Checked && this.isAllowSendCommnad(rbt))
+            if (rbt.Checked && this.isAllowSendCommand(rbt))
             {
                 this.ralleria.Input(EnumInput.SAT);
             }

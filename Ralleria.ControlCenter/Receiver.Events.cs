@@ -187,193 +187,193 @@ namespace Ralleria.ControlCenter
             RadioButton source = (RadioButton)sender;
             // Handlers run on both the check and the uncheck of a group. Only the newly checked
             // button sends, so one selection produces one command.
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Munich);
         }
         private void rbtDspStereo7Ch_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Stereo7Ch);
         }
         private void rbtDspVienna_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Vienna);
         }
         private void rbtDspAmsterdam_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Amsterdam);
         }
         private void rbtDspFreiburg_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Freiburg);
         }
         private void rbtDspChamber_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Chamber);
         }
         private void rbtDspStereo2Ch_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Stereo2Ch);
         }
         private void rbtDspVillageVanguard_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.VillageVanguard);
         }
         private void rbtDspWarehouseLoft_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.WarehouseLoft);
         }
         private void rbtDspCellarClub_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.CellarClub);
         }
         private void rbtDspTheBottomLine_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.TheBottomLine);
         }
         private void rbtDspTheRoxyTheatre_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.TheRoxyTheatre);
         }
         private void rbtDspSports_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Sports);
         }
         private void rbtDspActionGame_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.ActionGame);
         }
         private void rbtDspRoleplayingGame_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.RoleplayingGame);
         }
         private void rbtDspMusicVideo_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.MusicVideo);
         }
         private void rbtDspRecitalOpera_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.RecitalOpera);
         }
         private void rbtDspStandard_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Standard);
         }
         private void rbtDspSpectacle_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Spectacle);
         }
         private void rbtDspSciFi_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.SciFi);
         }
         private void rbtDspAdventure_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Adventure);
         }
         private void rbtDspDrama_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Drama);
         }
         private void rbtDspMonoMovie_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.MonoMovie);
         }
         private void rbtDspProLogic_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.ProLogic);
         }
         private void rbtDspPLIIxMovie_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.PLIIxMovie);
         }
         private void rbtDspPLIIxMusic_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.PLIIxMusic);
         }
         private void rbtDspPLIIxGame_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.PLIIxGame);
         }
         private void rbtDspNeo6Cinema_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Neo6Cinema);
         }
         private void rbtDspNeo6Music_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Neo6Music);
         }
         private void rbtDspEnhancerStraight_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.EnhancerStraight);
         }
         private void rbtDspEnhancer7ch_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Enhancer7ch);
         }
         private void rbtDspStraight_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Dsp(EnumDsp.Straight);
         }
 
@@ -381,7 +381,7 @@ namespace Ralleria.ControlCenter
         /// Gate for radio-button handlers. A null Tag allows the command to be sent, and a Tag of
         /// false blocks it. A non-null Tag that is not a bool makes the cast throw.
         /// </summary>
-        private bool isAllowSendCommnad(RadioButton rbt)
+        private bool isAllowSendCommand(RadioButton rbt)
         {
             if (rbt != null && rbt.Tag != null)
             {
@@ -396,79 +396,79 @@ namespace Ralleria.ControlCenter
         private void rbtInputPhono_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.PHONO);
         }
         private void rbtInputCd_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.CD);
         }
         private void rbtInputTuner_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.TUNER);
         }
         private void rbtInputCdr_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.CDR);
         }
         private void rbtInputMdTape_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.MD_TAPE);
         }
         private void rbtInputDvd_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.DVD);
         }
         private void rbtInputDtvCbl_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.DTV_CBL);
         }
         private void rbtInputVcr_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.VCR1);
         }
         private void rbtInputDvr_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.DVR_VCR2);
         }
         private void rbtInputVAuxDock_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.VAUX_DOCK);
         }
         private void rbtInputMultiCh_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.MULTICH);
         }
         private void rbtInputBdHdDvd_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.BD_HD);
         }
         private void rbtInputNetUsb_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
                 ralleria.Input(EnumInput.NET_USB);
         }
         #endregion
@@ -836,7 +836,7 @@ namespace Ralleria.ControlCenter
         {
             RadioButton source = (RadioButton)sender;
             // The page is sent before the number, so the number is read on the A page.
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageA);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber1);
@@ -846,7 +846,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerA2_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageA);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber2);
@@ -856,7 +856,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerA3_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageA);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber3);
@@ -866,7 +866,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerA4_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageA);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber4);
@@ -876,7 +876,7 @@ namespace Ralleria.ControlCenter
         private void rbtTunerA5_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton source = (RadioButton)sender;
-            if (source.Checked && this.isAllowSendCommnad(source))
+            if (source.Checked && this.isAllowSendCommand(source))
             {
                 ralleria.TunerPage(EnumTunerPage.PageA);
                 ralleria.TunerNumber(EnumTunerNumber.TunerNumber5);

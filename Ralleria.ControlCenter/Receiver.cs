@@ -226,7 +226,7 @@ namespace Ralleria.ControlCenter
 		/// Matrix2 and matrix3 copy matrix1's colours, so the three displays can be restyled by
 		/// changing matrix1 alone.
 		/// </summary>
-		private void Form1_Load(object sender, EventArgs e)
+		private void Receiver_Load(object sender, EventArgs e)
 		{
 			matrix1.SetAutoPadding(true, ' ');
 			matrix1.OffColor = Color.FromArgb(40, 20, 0);		// Orange
@@ -779,7 +779,7 @@ namespace Ralleria.ControlCenter
 			// through Invoke. The clamping below then always runs on the form's thread.
 			if (pgb.InvokeRequired)
 			{
-				MethodSetProgessBarValue m = SetProgressbarValue;
+				MethodSetProgressBarValue m = SetProgressbarValue;
 				this.Invoke(m, new object[] { pgb, val });
 			}
 			else

@@ -180,7 +180,7 @@ namespace Ralleria.Serial
         }
         #endregion
 
-        #region Recevice
+        #region Receive
         public System.ComponentModel.ISynchronizeInvoke SynchronizingObject
         {
             get { return receiveTimer.SynchronizingObject; }

@@ -89,34 +89,34 @@ namespace Ralleria.Serial
         }
 
         internal delegate void SendExtendedCommandHandlerB(string cmd, bool wait);
-        private SendExtendedCommandHandlerB sendextendedContrHandlerB;
+        private SendExtendedCommandHandlerB sendextendedcommandHandlerB;
         public void SendExtendedCommand(string cmd, bool wait)
         {
-            if (sendextendedContrHandlerB != null)
+            if (sendextendedcommandHandlerB != null)
             {
-                sendextendedContrHandlerB(cmd, wait);
+                sendextendedcommandHandlerB(cmd, wait);
             }
         }
         internal event SendExtendedCommandHandlerB SendExtendedCommandEventB
         {
-            add { sendextendedContrHandlerB += value; }
-            remove { sendextendedContrHandlerB -= value; }
+            add { sendextendedcommandHandlerB += value; }
+            remove { sendextendedcommandHandlerB -= value; }
         }
 
 
         internal delegate void SendExtendedCommandHandlerA(string cmd);
-        private SendExtendedCommandHandlerA sendextendedContrHandlerA;
+        private SendExtendedCommandHandlerA sendextendedcommandHandlerA;
         public void SendExtendedCommand(string cmd)
         {
-            if (sendextendedContrHandlerA != null)
+            if (sendextendedcommandHandlerA != null)
             {
-                sendextendedContrHandlerA(cmd);
+                sendextendedcommandHandlerA(cmd);
             }
         }
         internal event SendExtendedCommandHandlerA SendExtendedCommandEventA
         {
-            add { sendextendedContrHandlerA += value; }
-            remove { sendextendedContrHandlerA -= value; }
+            add { sendextendedcommandHandlerA += value; }
+            remove { sendextendedcommandHandlerA -= value; }
         }
 
 
