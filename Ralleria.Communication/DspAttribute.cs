@@ -67,8 +67,7 @@ namespace Ralleria.Communication
                 // SIMULATE AS CLASS AS DECLARED
                 if( itm is DspAttribute )
                 {
-                    DspAttribute da = (DspAttribute)itm;
-                    return ( da );
+                    return ( (DspAttribute)itm );
                 }
             }
 

@@ -38,13 +38,12 @@ namespace Ralleria.Communication
         /// <param name="port">Sets IPort object to communicate with receiver.</param>
         public RXV3800(IPort port)
         {
-            // The handler is attached for the lifetime of this object. The port must also
-            // implement IPortEvents, or the cast below throws.
+            // The handler is attached for the lifetime of this object.
             if (port == null) throw new ArgumentNullException("port");
             this.reports = new Reports();
             this.port = port;
             // Instanzierung der ReceivedCommand des Port-Events
-            ((IPortEvents)this.port).ReceivedCommand += new ReceivedCommandHandler(port_ReceivedCommand);
+            this.port.ReceivedCommand += new ReceivedCommandHandler(port_ReceivedCommand);
         }
         /// <summary>
         /// Gets IPort object.
@@ -1610,16 +1609,13 @@ namespace Ralleria.Communication
                 case 38:
                     // Volume is decoded from the same two hex characters as status, passed raw to
                     // Tools.GetVolume.
-                    double vol = Tools.GetVolume(cmd.Substring(4, 2));
-                    OnChangedVolume(info, EnumZone.ZoneMain, vol);
+                    OnChangedVolume(info, EnumZone.ZoneMain, Tools.GetVolume(cmd.Substring(4, 2)));
                     break;
                 case 39:
-                    double vol2 = Tools.GetVolume(cmd.Substring(4, 2));
-                    OnChangedVolume(info, EnumZone.Zone2, vol2);
+                    OnChangedVolume(info, EnumZone.Zone2, Tools.GetVolume(cmd.Substring(4, 2)));
                     break;
                 case 162:
-                    double vol3 = Tools.GetVolume(cmd.Substring(4, 2));
-                    OnChangedVolume(info, EnumZone.Zone3, vol3);
+                    OnChangedVolume(info, EnumZone.Zone3, Tools.GetVolume(cmd.Substring(4, 2)));
                     break;
                 case 140:
                     Boolean pureDirect = false;

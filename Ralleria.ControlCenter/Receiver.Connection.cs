@@ -594,7 +594,7 @@ namespace Ralleria.ControlCenter
                     }
                     finally
                     {
-                        ((IDisposable)this.ralleria.Port).Dispose();
+                        this.ralleria.Port.Dispose();
                     }
                     this.ralleria = null;
                 }

@@ -385,8 +385,7 @@ namespace Ralleria.ControlCenter
         {
             if (rbt != null && rbt.Tag != null)
             {
-                bool result = (bool) rbt.Tag;
-                return result;
+                return (bool)rbt.Tag;
             }
             return true;
         }
@@ -528,7 +527,7 @@ namespace Ralleria.ControlCenter
             string value = "";
             // -99.5 is the value this method treats as muted. It shows " MUTE" in place of a
             // number, but the bar is still computed from -99.5.
-            if (val == (double)-99.5)
+            if (val == -99.5)
             {
                 value = " MUTE";
             }
@@ -545,9 +544,7 @@ namespace Ralleria.ControlCenter
             }
             this.matrix2.SetText("          " + value);
 
-            const int minusdB = 23;
-            double dB = 96.5 / minusdB;
-            int pbvalue = Convert.ToInt32((val - 16) / -dB);
+            double dB;
 
             // Both branches give 16.5 - val, which is the distance below the +16.5 top. For
             // example, val = -20 gives 36.5.
@@ -646,11 +643,9 @@ namespace Ralleria.ControlCenter
         private void DisplayInput(EnumInput input)
         {
             this.pgbVolume.Visible = false;
-            string inputEffect = "";
+            string inputEffect = input.ToString();
             string inputProcessing = "";
             string inputName = "";
-
-            inputEffect = input.ToString();
 
             this.matrix1.StopScroll();
             this.matrix1.SetCenterText(inputEffect);
@@ -759,7 +754,6 @@ namespace Ralleria.ControlCenter
             Settings dlg = new Settings();
             DialogResult result = dlg.ShowDialog(this);
             dlg.Dispose();
-            dlg = null;
 
             // After new settings are accepted, the connection is dropped and opened again so that
             // it uses them.
@@ -799,7 +793,6 @@ namespace Ralleria.ControlCenter
             About dlg = new About();
             dlg.ShowDialog(this);
             dlg.Dispose();
-            dlg = null;
         }
 
         /// <summary>
@@ -829,7 +822,6 @@ namespace Ralleria.ControlCenter
             Network dlg = new Network(this.ralleria);
             dlg.ShowDialog(this);
             dlg.Dispose();
-            dlg = null;
         }
 
         private void rbtTunerA1_CheckedChanged(object sender, EventArgs e)

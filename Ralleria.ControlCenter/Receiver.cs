@@ -287,8 +287,7 @@ namespace Ralleria.ControlCenter
 
 		private void ralleria_ChangedListInformation(object sender, EventArgs<ListInformation> e)
 		{
-			ListInformation list = e.Value;
-			listInfo.ShowListInformation(list);
+			listInfo.ShowListInformation(e.Value);
 		}
 
 		private void ralleria_ChangedPlayInformation(object sender, EventArgs<PlayInformation> e)

@@ -9,7 +9,7 @@ namespace Ralleria.Program
 
         public Config()
         {
-            this.settings = Ralleria.Program.Properties.Settings.Default;
+            this.settings = Settings.Default;
         }
 
         private string comPort;

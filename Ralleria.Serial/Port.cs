@@ -82,7 +82,7 @@ namespace Ralleria.Serial
                 string[] ports = SerialPort.GetPortNames();
                 if (ports != null && ports.Length > 0)
                 {
-                    portName = (string)ports.GetValue(0);
+                    portName = ports[0];
                 }
             }
 
@@ -287,7 +287,7 @@ namespace Ralleria.Serial
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -305,7 +305,7 @@ namespace Ralleria.Serial
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
 
@@ -351,7 +351,7 @@ namespace Ralleria.Serial
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
@@ -413,7 +413,7 @@ namespace Ralleria.Serial
                         Application.DoEvents();
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
@@ -439,7 +439,7 @@ namespace Ralleria.Serial
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
 
@@ -455,7 +455,7 @@ namespace Ralleria.Serial
                     this.serialPort.Write("");
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -467,7 +467,7 @@ namespace Ralleria.Serial
                 serialPort.ReadExisting();
                 receivedData = null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -516,21 +516,11 @@ namespace Ralleria.Serial
         public static string GetChecksum(string sentence)
         {
             int tmp = 0;
-            char buf;
             string strHex;
 
-            string aObj = sentence;
-            for (int j = 0; j < aObj.Length; j++)
+            for (int j = 0; j < sentence.Length; j++)
             {
-                buf = Convert.ToChar(aObj[j]);
-                if (tmp == 0)
-                {
-                    tmp = Convert.ToByte(buf);
-                }
-                else
-                {
-                    tmp += Convert.ToByte(buf);
-                }
+                tmp += Convert.ToByte(sentence[j]);
             }
             strHex = tmp.ToString("X2");
 

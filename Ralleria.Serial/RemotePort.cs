@@ -137,7 +137,7 @@ namespace Ralleria.Serial
                     {
                         handler(this, args);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                     }
                 }
@@ -160,7 +160,7 @@ namespace Ralleria.Serial
                     {
                         handler(this, args);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                     }
                 }

@@ -92,7 +92,7 @@ namespace Ralleria.Serial
             {
                 for (int i = serialList.Count - 1; i > -1; i-- )
                 {
-                    Serial serial = (Serial)serialList[i];
+                    Serial serial = serialList[i];
                     if (serial.remotePort == rport)
                     {
                         port.ReceivedCommand -= new ReceivedCommandHandler(serial.port_ReceivedCommand);
