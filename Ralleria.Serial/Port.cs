@@ -429,9 +429,8 @@ namespace Ralleria.Serial
                     for (int i = 0; i < 5; i++)
                     {
                         waitforreceive = true;
-                        this.serialPort.Write("\u0011000\u0003");
-                        bool waitret = WaitForReceive();
-                        if (!waitret)
+                        this.serialPort.Write("\u0011000" + SEND);
+                        if (!WaitForReceive())
                         {
                             ret = true;
                             break;
